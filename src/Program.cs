@@ -434,7 +434,9 @@ namespace RGB_HEX_convertor
                 DataPacket[PoziceDat] = (byte)Opakovani;
                 DataPacket[PoziceDat + 1] = (byte)VyhledanaPozice1;
                 PoziceDat += 2;
-                Barva2 = Barva1;
+                // The next line starts its run with its own first pixel, so no 0-length pair is written
+                // (one with palette slot 0 would read 0,0 and end the image there).
+                Barva2 = Image[j + 240];
                 Opakovani = 0;
             }
             // DataPacket is freshly allocated and zeroed, so the pair at PoziceDat already reads
