@@ -71,8 +71,9 @@ namespace RGB_HEX_convertor
             while ((PaletaBarev[Cit] != 0))
             {
                 Cit++;
-                // With slots 0..254 used the colour is not stored at all.
-                if (Cit == 255) { return; }
+                // The file's header holds slots 0..127 only, so an image with more colours stops
+                // the run.
+                if (Cit == 128) { throw new InvalidDataException(CestaSouboru + " has more than 128 colours"); }
             }
             PaletaBarev[Cit] = Barva;
             // The marker keeps the slot non-zero even for colour 0x0000, because 0 means an empty
@@ -195,12 +196,14 @@ namespace RGB_HEX_convertor
             UInt16[] Image = new UInt16[10000000];
             UInt16[] temp = new UInt16[10000];
             // Reads the file byte by byte; it must not exceed 1000000 bytes.
-            BinaryReader reader = new BinaryReader(System.IO.File.Open(CestaSouboru, FileMode.Open));
             int i = 0;
-            while (reader.BaseStream.Position < reader.BaseStream.Length)
+            using (BinaryReader reader = new BinaryReader(System.IO.File.Open(CestaSouboru, FileMode.Open)))
             {
-                bytearray[i] = reader.ReadByte();
-                i++;
+                while (reader.BaseStream.Position < reader.BaseStream.Length)
+                {
+                    bytearray[i] = reader.ReadByte();
+                    i++;
+                }
             }
 
             //Read into buffer
@@ -234,7 +237,6 @@ namespace RGB_HEX_convertor
                 p++;
                 pozice = (uint)(54 + (p * 3));
             }
-            reader.Close();
 
             //MirrorVertical
             UInt32 l = 0;
@@ -298,12 +300,14 @@ namespace RGB_HEX_convertor
             UInt16[] Image = new UInt16[10000000];
             UInt16[] temp = new UInt16[10000];
             byte[] DataPacket = new byte[10000000];
-            BinaryReader reader = new BinaryReader(System.IO.File.Open(CestaSouboru, FileMode.Open));
             int i = 0;
-            while (reader.BaseStream.Position < reader.BaseStream.Length)
+            using (BinaryReader reader = new BinaryReader(System.IO.File.Open(CestaSouboru, FileMode.Open)))
             {
-                bytearray[i] = reader.ReadByte();
-                i++;
+                while (reader.BaseStream.Position < reader.BaseStream.Length)
+                {
+                    bytearray[i] = reader.ReadByte();
+                    i++;
+                }
             }
 
             //Nacteni do bufferu
@@ -340,7 +344,6 @@ namespace RGB_HEX_convertor
                 p++;
                 pozice = (uint)(54 + (p * 3));
             }
-            reader.Close();
 
 
 
@@ -466,8 +469,8 @@ namespace RGB_HEX_convertor
 
             UInt32 Pozice = 0;
             a = 0;
-            // The header takes 128 colours of 2 bytes each, big-endian, so only palette slots
-            // 0..127 reach the file.
+            // The header takes 128 colours of 2 bytes each, big-endian: palette slots 0..127,
+            // all that UlozNovouBarvu fills.
             for (a = 0; Pozice < 256; a++)
             {
                 // Shifting by 8 and casting keeps only the low 16 bits, so the 0xFF000000 slot

@@ -108,5 +108,18 @@ namespace RGB_HEX_convertor.Tests
             Assert.Throws<FileNotFoundException>(GenerujFs);
             Assert.IsFalse(File.Exists(Path.Combine(folder, "FileSys.bin")));
         }
+
+        [Test]
+        public void TooManyColours()
+        {
+            string up1 = Path.Combine(folder, "up1.bmp");
+            byte[] bmp = File.ReadAllBytes(up1);
+            // 129 pixels that pack into 129 different words, one more than the header holds.
+            for (int n = 0; n < 129; n++) { bmp[54 + n * 3] = (byte)(n << 3); bmp[55 + n * 3] = (byte)(n >> 5 << 2); }
+            File.WriteAllBytes(up1, bmp);
+
+            Assert.Throws<InvalidDataException>(GenerujFs);
+            Assert.IsFalse(File.Exists(Path.Combine(folder, "FileSys.bin")));
+        }
     }
 }
