@@ -56,8 +56,7 @@ namespace RGB_HEX_convertor
             {
                 if (PaletaBarev[c] == 0) { c = 255; break; }
                 // Compares only the low 16 bits, ignoring the marker added by UlozNovouBarvu.
-                UInt16 Cmp = (UInt16)PaletaBarev[c];
-                if (Cmp == Barva) break;
+                if ((UInt16)PaletaBarev[c] == Barva) break;
                 c++;
             }
             return c;
@@ -194,7 +193,6 @@ namespace RGB_HEX_convertor
             CestaSouboru = Cesta;
             byte[] bytearray = new byte[1000000];
             UInt16[] Image = new UInt16[10000000];
-            UInt16[] temp = new UInt16[10000];
             // Reads the file byte by byte; it must not exceed 1000000 bytes.
             int i = 0;
             using (BinaryReader reader = new BinaryReader(System.IO.File.Open(CestaSouboru, FileMode.Open)))
@@ -227,7 +225,7 @@ namespace RGB_HEX_convertor
                 byte R = (byte)((b2 >> 3) & 31);
                 byte G = (byte)((b1 >> 2) & 63);
                 byte B = (byte)((b3 >> 3) & 31);
-                Hodnota = (byte)B;
+                Hodnota = B;
                 Hodnota <<= 6;
                 Hodnota |= G;
                 Hodnota <<= 5;
@@ -235,7 +233,7 @@ namespace RGB_HEX_convertor
                 Image[x] = Hodnota;
                 x--;
                 p++;
-                pozice = (uint)(54 + (p * 3));
+                pozice = 54 + (p * 3);
             }
 
             //MirrorVertical
@@ -245,12 +243,11 @@ namespace RGB_HEX_convertor
                 UInt32 d = 0;
                 for (d = 0; d < 120; d++)
                 {
-                    UInt16 Hodnota2 = Image[(UInt32)(l + d)];
-                    UInt16 Hodnota3 = Image[(UInt32)(l + (239 - d))];
-                    Image[(UInt32)(l + d)] = Hodnota3;
-                    Image[(UInt32)(l + (239 - d))] = Hodnota2;
+                    UInt16 Hodnota2 = Image[l + d];
+                    Image[l + d] = Image[l + (239 - d)];
+                    Image[l + (239 - d)] = Hodnota2;
                 }
-                l = (UInt32)(l + 240);
+                l = l + 240;
             }
 
             //Pretypovani na byte
@@ -298,7 +295,6 @@ namespace RGB_HEX_convertor
             CestaSouboru = Cesta;
             byte[] bytearray = new byte[1000000];
             UInt16[] Image = new UInt16[10000000];
-            UInt16[] temp = new UInt16[10000];
             byte[] DataPacket = new byte[10000000];
             int i = 0;
             using (BinaryReader reader = new BinaryReader(System.IO.File.Open(CestaSouboru, FileMode.Open)))
@@ -334,7 +330,7 @@ namespace RGB_HEX_convertor
                 byte R = (byte)((b2 >> 3) & 31);
                 byte G = (byte)((b1 >> 2) & 63);
                 byte B = (byte)((b3 >> 3) & 31);
-                Hodnota = (byte)B;
+                Hodnota = B;
                 Hodnota <<= 6;
                 Hodnota |= G;
                 Hodnota <<= 5;
@@ -342,7 +338,7 @@ namespace RGB_HEX_convertor
                 Image[x] = Hodnota;
                 x--;
                 p++;
-                pozice = (uint)(54 + (p * 3));
+                pozice = 54 + (p * 3);
             }
 
 
@@ -356,12 +352,11 @@ namespace RGB_HEX_convertor
                     UInt32 d = 0;
                     for (d = 0; d < 120; d++)
                     {
-                        UInt16 Hodnota2 = Image[(UInt32)(l + d)];
-                        UInt16 Hodnota3 = Image[(UInt32)(l + (239 - d))];
-                        Image[(UInt32)(l + d)] = Hodnota3;
-                        Image[(UInt32)(l + (239 - d))] = Hodnota2;
+                        UInt16 Hodnota2 = Image[l + d];
+                        Image[l + d] = Image[l + (239 - d)];
+                        Image[l + (239 - d)] = Hodnota2;
                     }
-                    l = (UInt32)(l + 240);
+                    l = l + 240;
                 }
             }
             else
@@ -371,12 +366,11 @@ namespace RGB_HEX_convertor
                     UInt32 d = 0;
                     for (d = 0; d < 120; d++)
                     {
-                        UInt16 Hodnota2 = Image[(UInt32)(l + d)];
-                        UInt16 Hodnota3 = Image[(UInt32)(l + (239 - d))];
-                        Image[(UInt32)(l + d)] = Hodnota3;
-                        Image[(UInt32)(l + (239 - d))] = Hodnota2;
+                        UInt16 Hodnota2 = Image[l + d];
+                        Image[l + d] = Image[l + (239 - d)];
+                        Image[l + (239 - d)] = Hodnota2;
                     }
-                    l = (UInt32)(l + 240);
+                    l = l + 240;
                 }
             }
 
@@ -395,7 +389,7 @@ namespace RGB_HEX_convertor
             UlozNovouBarvu(Barva2);
             UInt32 Opakovani = 0;
             // Encodes the buffer as 240-pixel lines; p is the number of pixels read.
-            for (j = 0; j < p; j = (UInt32)(j + 240))
+            for (j = 0; j < p; j = j + 240)
             {
                 UInt16 d = 0;
 
