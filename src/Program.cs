@@ -222,14 +222,14 @@ namespace RGB_HEX_convertor
                 b1 = bytearray[pozice + 1];
                 b3 = bytearray[pozice + 2];
 
-                byte R = (byte)((b2 >> 3) & 31);
+                byte B = (byte)((b2 >> 3) & 31);
                 byte G = (byte)((b1 >> 2) & 63);
-                byte B = (byte)((b3 >> 3) & 31);
-                Hodnota = B;
+                byte R = (byte)((b3 >> 3) & 31);
+                Hodnota = R;
                 Hodnota <<= 6;
                 Hodnota |= G;
                 Hodnota <<= 5;
-                Hodnota |= R;
+                Hodnota |= B;
                 Image[x] = Hodnota;
                 x--;
                 p++;
@@ -327,14 +327,14 @@ namespace RGB_HEX_convertor
 
                 // Packs into 16 bits as third byte >> 3 in bits 11-15, second byte >> 2 in bits
                 // 5-10, first byte >> 3 in bits 0-4. Example: bytes 0xFF, 0x00, 0x00 give 0x001F.
-                byte R = (byte)((b2 >> 3) & 31);
+                byte B = (byte)((b2 >> 3) & 31);
                 byte G = (byte)((b1 >> 2) & 63);
-                byte B = (byte)((b3 >> 3) & 31);
-                Hodnota = B;
+                byte R = (byte)((b3 >> 3) & 31);
+                Hodnota = R;
                 Hodnota <<= 6;
                 Hodnota |= G;
                 Hodnota <<= 5;
-                Hodnota |= R;
+                Hodnota |= B;
                 Image[x] = Hodnota;
                 x--;
                 p++;
